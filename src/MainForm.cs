@@ -75,7 +75,7 @@ namespace ThermServiceClient
         private void newCalculationButton_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            if (!SetProjectId())
+            if (!SetProjectId() || enclosureArticlesComboBox.SelectedItem == null)
             {
                 Cursor = Cursors.Default;
                 return;

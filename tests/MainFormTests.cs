@@ -161,6 +161,17 @@ namespace ThermServiceClient.Tests
             Assert.Throws<SoapException>(() => Click("tabPage1", "getConfigurationButton"));
             Assert.Equal(string.Empty, Get<TextBox>("textBoxConfiguration").Text);
         }
+        [Fact]
+        public void AGroupWithoutArticlesAddsNoEnclosure()
+        {
+            Connect();
+            Click("applicationWebServiceTabPage", "newProjectButton");
+            var groups = Get<ComboBox>("enclosureGroupsComboBox");
+            groups.SelectedIndex = groups.Items.Add(new KeyValueElement { Key = "EMPTY", Value = "Empty group" });
+            Click("applicationWebServiceTabPage", "newCalculationButton");
+            Assert.Same(Get<TabPage>("applicationWebServiceTabPage"), SelectedTab);
+            Assert.Same(Cursors.Default, _form.Cursor);
+        }
         #endregion
     }
 }
