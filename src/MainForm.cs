@@ -91,7 +91,16 @@ namespace ThermServiceClient
             devices.Add(new Device() { Name = "Example device2", HeatLoss = 75, Factor = 75, Quantity = 2 });
             devices.Add(new Device() { Name = "Example device3", HeatLoss = 350, Factor = 100, Quantity = 1 });
             enclosure.Devices = devices.ToArray();
-            _projectManager.AddEnclosure(_projectId, enclosure);
+            try
+            {
+                _projectManager.AddEnclosure(_projectId, enclosure);
+            }
+            catch (Exception ex)
+            {
+                Cursor = Cursors.Default;
+                MessageBox.Show(ex.ToString() + " " + ex.Message);
+                return;
+            }
             webBrowser1.Navigate(thermServerTextBox.Text + string.Format("/html/titel.php?zauber=3&Index_Projekt={0}&userLogin={1}&userPassword={2}", _projectId.ToString(), Uri.EscapeDataString(userNameTextBox.Text), Uri.EscapeDataString(passwordTextBox.Text)));
             controlTab1.SelectedTab = browserWebServiceTabPage;
             Cursor = Cursors.Default;
@@ -103,7 +112,16 @@ namespace ThermServiceClient
         private void newProjectButton_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            _projectId = _projectManager.CreateProject("Web service Project");
+            try
+            {
+                _projectId = _projectManager.CreateProject("Web service Project");
+            }
+            catch (Exception ex)
+            {
+                Cursor = Cursors.Default;
+                MessageBox.Show(ex.ToString() + " " + ex.Message);
+                return;
+            }
             projectIdTextBox.Text = _projectId.ToString();
             Cursor = Cursors.Default;
         }
@@ -111,7 +129,16 @@ namespace ThermServiceClient
         {
             if (!SetProjectId())
                 return;
-            var config = _projectManager.GetConfiguration(_projectId);
+            Configuration config;
+            try
+            {
+                config = _projectManager.GetConfiguration(_projectId);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString() + " " + ex.Message);
+                return;
+            }
             var ms = new MemoryStream();
             var xmlSerializer = new XmlSerializer(typeof(Configuration));
             xmlSerializer.Serialize(ms, config);

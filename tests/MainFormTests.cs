@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using ThermServiceClient.ThermService;
 using ThermStub;
@@ -37,8 +36,8 @@ namespace ThermServiceClient.Tests
         {
             return (T)_form.Controls.Find(name, true).Single();
         }
-        // Selects the button's tab and clicks it; a message box that opens is closed and fails the test.
-        private void Click(string tabPage, string button)
+        // Selects the button's tab and clicks it; a message box that opens is closed, and fails the test unless it is expected.
+        private void Click(string tabPage, string button, bool messageBoxExpected = false)
         {
             Get<TabControl>("controlTab1").SelectedTab = Get<TabPage>(tabPage);
             var messageBoxOpened = false;
@@ -60,7 +59,7 @@ namespace ThermServiceClient.Tests
             {
                 timer.Dispose();
             }
-            Assert.False(messageBoxOpened, "A message box opened on " + button);
+            Assert.True(messageBoxOpened == messageBoxExpected, "Message box opened on " + button + ": " + messageBoxOpened);
         }
         private void Connect()
         {
@@ -152,13 +151,13 @@ namespace ThermServiceClient.Tests
         #endregion
         #region Error paths
         [Fact]
-        public void AnUnknownProjectFaultReachesTheCaller()
+        public void AnUnknownProjectFaultIsShownAndChangesNothing()
         {
             Connect();
             Get<TextBox>("projectIdTextBox").Text = "7";
-            Assert.Throws<SoapException>(() => Click("applicationWebServiceTabPage", "newCalculationButton"));
+            Click("applicationWebServiceTabPage", "newCalculationButton", true);
             Assert.Same(Get<TabPage>("applicationWebServiceTabPage"), SelectedTab);
-            Assert.Throws<SoapException>(() => Click("tabPage1", "getConfigurationButton"));
+            Click("tabPage1", "getConfigurationButton", true);
             Assert.Equal(string.Empty, Get<TextBox>("textBoxConfiguration").Text);
         }
         [Fact]
