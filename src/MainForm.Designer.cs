@@ -28,7 +28,7 @@ namespace ThermServiceClient
         private System.Windows.Forms.ComboBox enclosureArticlesComboBox;
         private System.Windows.Forms.Label Group;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TabControl controlTab1;
+        private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage webServiceTabPage;
         private System.Windows.Forms.TabPage applicationWebServiceTabPage;
         private System.Windows.Forms.TabPage browserWebServiceTabPage;
@@ -57,7 +57,7 @@ namespace ThermServiceClient
             this.enclosureArticlesComboBox = new System.Windows.Forms.ComboBox();
             this.Group = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.controlTab1 = new System.Windows.Forms.TabControl();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
             this.webServiceTabPage = new System.Windows.Forms.TabPage();
             this.languageComboBox = new System.Windows.Forms.ComboBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -80,7 +80,7 @@ namespace ThermServiceClient
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.textBoxConfiguration = new System.Windows.Forms.TextBox();
             this.getConfigurationButton = new System.Windows.Forms.Button();
-            this.controlTab1.SuspendLayout();
+            this.tabControl1.SuspendLayout();
             this.webServiceTabPage.SuspendLayout();
             this.credentialsGroupBox.SuspendLayout();
             this.applicationWebServiceTabPage.SuspendLayout();
@@ -147,17 +147,17 @@ namespace ThermServiceClient
             this.label3.TabIndex = 9;
             this.label3.Text = "Article:";
             // 
-            // controlTab1
+            // tabControl1
             // 
-            this.controlTab1.Controls.Add(this.webServiceTabPage);
-            this.controlTab1.Controls.Add(this.applicationWebServiceTabPage);
-            this.controlTab1.Controls.Add(this.browserWebServiceTabPage);
-            this.controlTab1.Controls.Add(this.tabPage1);
-            this.controlTab1.Location = new System.Drawing.Point(12, 12);
-            this.controlTab1.Name = "controlTab1";
-            this.controlTab1.SelectedIndex = 0;
-            this.controlTab1.Size = new System.Drawing.Size(1044, 633);
-            this.controlTab1.TabIndex = 11;
+            this.tabControl1.Controls.Add(this.webServiceTabPage);
+            this.tabControl1.Controls.Add(this.applicationWebServiceTabPage);
+            this.tabControl1.Controls.Add(this.browserWebServiceTabPage);
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Location = new System.Drawing.Point(12, 12);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(1044, 633);
+            this.tabControl1.TabIndex = 11;
             // 
             // webServiceTabPage
             // 
@@ -415,11 +415,11 @@ namespace ThermServiceClient
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1077, 655);
-            this.Controls.Add(this.controlTab1);
+            this.Controls.Add(this.tabControl1);
             this.Name = "MainForm";
             this.Text = "Therm Service Client";
             this.Load += new System.EventHandler(this.MainForm_Load);
-            this.controlTab1.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
             this.webServiceTabPage.ResumeLayout(false);
             this.webServiceTabPage.PerformLayout();
             this.credentialsGroupBox.ResumeLayout(false);

@@ -70,7 +70,7 @@ namespace ThermServiceClient
                 Cursor = Cursors.Default;
             }
             newCalculationButton.Enabled = true;
-            controlTab1.SelectedTab = applicationWebServiceTabPage;
+            tabControl1.SelectedTab = applicationWebServiceTabPage;
         }
         private void newCalculationButton_Click(object sender, EventArgs e)
         {
@@ -102,7 +102,7 @@ namespace ThermServiceClient
                 return;
             }
             webBrowser1.Navigate(thermServerTextBox.Text + string.Format("/html/titel.php?zauber=3&Index_Projekt={0}&userLogin={1}&userPassword={2}", _projectId.ToString(), Uri.EscapeDataString(userNameTextBox.Text), Uri.EscapeDataString(passwordTextBox.Text)));
-            controlTab1.SelectedTab = browserWebServiceTabPage;
+            tabControl1.SelectedTab = browserWebServiceTabPage;
             Cursor = Cursors.Default;
         }
         private void enclosureGroupsComboBox_SelectedIndexChanged(object sender, EventArgs e)

@@ -39,7 +39,7 @@ namespace ThermServiceClient.Tests
         // Selects the button's tab and clicks it; a message box that opens is closed, and fails the test unless it is expected.
         private void Click(string tabPage, string button, bool messageBoxExpected = false)
         {
-            Get<TabControl>("controlTab1").SelectedTab = Get<TabPage>(tabPage);
+            Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(tabPage);
             var messageBoxOpened = false;
             var timer = new Timer { Interval = 2000 };
             timer.Tick += (sender, e) =>
@@ -66,7 +66,7 @@ namespace ThermServiceClient.Tests
             Open();
             Click("webServiceTabPage", "initializeButton");
         }
-        private TabPage SelectedTab => Get<TabControl>("controlTab1").SelectedTab;
+        private TabPage SelectedTab => Get<TabControl>("tabControl1").SelectedTab;
         public void Dispose()
         {
             _form?.Dispose();
@@ -78,7 +78,7 @@ namespace ThermServiceClient.Tests
         public void StartSetsEnglishAndListsTheExampleDevices()
         {
             Open();
-            Assert.Equal(new[] { "Web service settings", "Project configuration", "Browser", "Summary" }, Get<TabControl>("controlTab1").TabPages.Cast<TabPage>().Select(p => p.Text));
+            Assert.Equal(new[] { "Web service settings", "Project configuration", "Browser", "Summary" }, Get<TabControl>("tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text));
             Assert.Equal("english", Get<ComboBox>("languageComboBox").SelectedItem);
             Assert.Contains("Name = 'Example device3', HeatLoss = 350, Factor = 100, Quantity = 1", Get<TextBox>("enclosureDetailsTextBox").Text);
         }
